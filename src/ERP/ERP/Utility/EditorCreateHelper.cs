@@ -39,19 +39,19 @@ namespace Utility
                 return;
             }
 
-            Label lable = new Label();
-            lable.Size = sizeLocation.Item3;
-            lable.Location = sizeLocation.Item4;
+            Label label = new Label();
+            label.Size = sizeLocation.Item3;
+            label.Location = sizeLocation.Item4;
             if (!string.IsNullOrEmpty(caption) && caption!="——")
-                lable.Text = (caption) + ":";
+                label.Text = (caption) + ":";
             else
-                lable.Text = caption;
+                label.Text = caption;
             if (caption != null && caption.Length > 4)
-                lable.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+                label.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             else
-                lable.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            lable.BackColor = System.Drawing.Color.Transparent;
-            parentControl.Controls.Add(lable);
+                label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            label.BackColor = System.Drawing.Color.Transparent;
+            parentControl.Controls.Add(label);
         }
 
         /// <summary>
