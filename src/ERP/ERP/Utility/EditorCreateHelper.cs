@@ -268,15 +268,15 @@ namespace Utility
         public static SimpleButton CreateSimpleButton(string caption, Tuple<System.Drawing.Size, System.Drawing.Point, System.Drawing.Size, System.Drawing.Point> sizeLocation, System.Windows.Forms.Control parentControl, System.Drawing.Image image)
         {
 
-            SimpleButton baseEdit = new SimpleButton();
-            baseEdit.Image = image;
-            baseEdit.Text = caption;
-            baseEdit.Size = new Size(sizeLocation.Item1.Width,sizeLocation.Item1.Height+10);
-            baseEdit.Location = new Point(sizeLocation.Item2.X,sizeLocation.Item2.Y-5);
+            SimpleButton simpleButton = new SimpleButton();
+            simpleButton.Image = image;
+            simpleButton.Text = caption;
+            simpleButton.Size = new Size(sizeLocation.Item1.Width,sizeLocation.Item1.Height+10);
+            simpleButton.Location = new Point(sizeLocation.Item2.X,sizeLocation.Item2.Y-5);
             
-            parentControl.Controls.Add(baseEdit);
+            parentControl.Controls.Add(simpleButton);
             
-            return baseEdit;
+            return simpleButton;
         }
 
         /// <summary>
@@ -346,16 +346,16 @@ namespace Utility
         /// <returns></returns>
         public static RepositoryItemGridLookUpEdit CreateRepositoryItemGridLookUpEdit(GridColumn gridColumn)
         {
-            RepositoryItemGridLookUpEdit baseEdit = new RepositoryItemGridLookUpEdit() { AutoHeight = false };
+            RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit = new RepositoryItemGridLookUpEdit() { AutoHeight = false };
             GridView gridView = new GridView() { FocusRectStyle = DrawFocusRectStyle.RowFocus };
             gridView.OptionsSelection.EnableAppearanceFocusedCell = false;
             gridView.OptionsView.ShowGroupPanel = false;
-            baseEdit.View = gridView;
+            repositoryItemGridLookUpEdit.View = gridView;
 
-            gridColumn.View.GridControl.RepositoryItems.Add(baseEdit);
-            gridColumn.ColumnEdit = baseEdit;
+            gridColumn.View.GridControl.RepositoryItems.Add(repositoryItemGridLookUpEdit);
+            gridColumn.ColumnEdit = repositoryItemGridLookUpEdit;
 
-            return baseEdit;
+            return repositoryItemGridLookUpEdit;
         }
 
         /// <summary>
@@ -745,16 +745,16 @@ namespace Utility
         /// <returns></returns>
         public static RepositoryItemGridLookUpEdit CreateTreeRepositoryItemGridLookUpEdit(TreeListColumn treeListColumn)
         {
-            RepositoryItemGridLookUpEdit baseEdit = new RepositoryItemGridLookUpEdit() { AutoHeight = false };
+            RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit = new RepositoryItemGridLookUpEdit() { AutoHeight = false };
             GridView gridView = new GridView() { FocusRectStyle = DrawFocusRectStyle.RowFocus };
             gridView.OptionsSelection.EnableAppearanceFocusedCell = false;
             gridView.OptionsView.ShowGroupPanel = false;
-            baseEdit.View = gridView;
+            repositoryItemGridLookUpEdit.View = gridView;
 
-            treeListColumn.TreeList.RepositoryItems.Add(baseEdit);
-            treeListColumn.ColumnEdit = baseEdit;
+            treeListColumn.TreeList.RepositoryItems.Add(repositoryItemGridLookUpEdit);
+            treeListColumn.ColumnEdit = repositoryItemGridLookUpEdit;
 
-            return baseEdit;
+            return repositoryItemGridLookUpEdit;
         }
 
         /// <summary>
