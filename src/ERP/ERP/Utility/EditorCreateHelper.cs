@@ -43,7 +43,7 @@ namespace Utility
             label.Size = sizeLocation.Item3;
             label.Location = sizeLocation.Item4;
             if (!string.IsNullOrEmpty(caption) && caption!="——")
-                label.Text = (caption) + ":";
+                label.Text = caption + ":";
             else
                 label.Text = caption;
             if (caption != null && caption.Length > 4)
@@ -477,7 +477,7 @@ namespace Utility
             RepositoryItemButtonEdit repositoryItemButtonEdit = CreateRepositoryItemButtonEdit(gridColumn, ButtonPredefines.Combo, readOnly);
             repositoryItemButtonEdit.Buttons.Clear();
             repositoryItemButtonEdit.Buttons.Add(new EditorButton {Tag=editorAction,Caption=editorAction.actionName,ToolTip=editorAction.actionName,Image=editorAction.actionImage,Kind=ButtonPredefines.Glyph });
-            repositoryItemButtonEdit.ButtonClick += delegate (object sender, ButtonPressedEventArgs e) { ((EditorAction)(e.Button.Tag)).actionDelegate(); };
+            repositoryItemButtonEdit.ButtonClick += delegate (object sender, ButtonPressedEventArgs e) { ((EditorAction)e.Button.Tag).actionDelegate(); };
 
             return repositoryItemButtonEdit;
         }
